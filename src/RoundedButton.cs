@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+
+namespace MEGA_CA
+{
+    /// <summary>
+    /// Declares no members and no base type, so it is not a control.
+    /// </summary>
+    class RoundedButton
+
+    {
+
+    }
+
+}
