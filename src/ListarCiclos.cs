@@ -433,7 +433,7 @@ produtotemp = "TERMO";
 
         /// <summary>
         /// Toggles the filter. Turning it on clears the list and asks Filtro for criteria; turning
-        /// it off only clears the list.
+        /// it off lists every cycle again.
         /// </summary>
         private void bt_Filtrar_Click(object sender, EventArgs e)
         {
@@ -467,65 +467,13 @@ produtotemp = "TERMO";
 
 
                     }
-                    else
-                    {
-                        bt_Filtrar.Text = Principal.TextoControles[3];
-
-                        if (filtroativo)
-                        {
-                            bt_Filtrar.Text = Principal.TextoControles[15];
-
-                        }
-                        else
-                        {
-                            bt_Filtrar.Text = Principal.TextoControles[3];
-                        }
-
-                        DirectoryInfo d = new DirectoryInfo(diretorioa);
-                        FileInfo[] Files = d.GetFiles("*.amcp");
-
-                        string produtotemp = "";
-
-                        foreach (FileInfo file in Files)
-                        {
-
-                            using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
-                            {
-                                String responseFromServer = streamReader.ReadToEnd();
-
-                                string buscado = "#03";
-                                int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                                int fim = responseFromServer.IndexOf('\x04', inicio);
-                                string applist = responseFromServer.Substring(inicio, fim - inicio);
-
-
-
-                                if (applist.Contains("MEGA"))
-                                {
-                                    produtotemp = "MEGA";
-                                }
-
-                                if (applist.Contains("TERMO"))
-                                {
-                                    produtotemp = "TERMO";
-                                }
-                            }
-
-
-
-                            string[] nometemp = file.Name.Split('-');
-                            string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6] + " " + produtotemp;
-                            ListaCiclos.Items.Add(mostrarnome);
-                        }
-                        // The same empty-folder rule applies as in ListarCiclos_Load.
-                        ListaCiclos.SetSelected(0, true);
-                    }
                 }
                 else
                 {
 
-                    // Dialog not confirmed: the full list is rebuilt as in ListarCiclos_Load,
-                    // while filtroativo stays true.
+                    // Dialog not confirmed: the filter is turned off and the full list is rebuilt
+                    // as in ListarCiclos_Load.
+                    filtroativo = false;
                     bt_Filtrar.Text = "Filtrar";
 
                     if (filtroativo)
@@ -578,6 +526,59 @@ produtotemp = "TERMO";
                     ListaCiclos.SetSelected(0, true);
 
                 }
+            }
+            else
+            {
+                bt_Filtrar.Text = Principal.TextoControles[3];
+
+                if (filtroativo)
+                {
+                    bt_Filtrar.Text = Principal.TextoControles[15];
+
+                }
+                else
+                {
+                    bt_Filtrar.Text = Principal.TextoControles[3];
+                }
+
+                DirectoryInfo d = new DirectoryInfo(diretorioa);
+                FileInfo[] Files = d.GetFiles("*.amcp");
+
+                string produtotemp = "";
+
+                foreach (FileInfo file in Files)
+                {
+
+                    using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
+                    {
+                        String responseFromServer = streamReader.ReadToEnd();
+
+                        string buscado = "#03";
+                        int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
+                        int fim = responseFromServer.IndexOf('\x04', inicio);
+                        string applist = responseFromServer.Substring(inicio, fim - inicio);
+
+
+
+                        if (applist.Contains("MEGA"))
+                        {
+                            produtotemp = "MEGA";
+                        }
+
+                        if (applist.Contains("TERMO"))
+                        {
+                            produtotemp = "TERMO";
+                        }
+                    }
+
+
+
+                    string[] nometemp = file.Name.Split('-');
+                    string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6] + " " + produtotemp;
+                    ListaCiclos.Items.Add(mostrarnome);
+                }
+                // The same empty-folder rule applies as in ListarCiclos_Load.
+                ListaCiclos.SetSelected(0, true);
             }
 
         }

@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Forms;
+
+namespace MEGA_CA
+{
+    public partial class Abertura : Form
+    {
+        public Abertura()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Hides this form and shows a new Principal, the way ListarCiclos.button2_Click goes back.
+        /// </summary>
+        private void bt_entrar_Click(object sender, EventArgs e)
+        {
+            Principal f2 = new Principal();
+            this.Hide();
+            f2.Show();
+        }
+    }
+}
