@@ -11,7 +11,7 @@ namespace MEGA_CA
         }
 
         /// <summary>
-        /// Hides this form and shows a new Principal, the way ListarCiclos.button2_Click goes back.
+        /// Hides this form and shows a new Principal.
         /// </summary>
         private void bt_entrar_Click(object sender, EventArgs e)
         {

@@ -69,10 +69,11 @@ namespace MEGA_CA
             {
 
 
-                // File names are split on '-' as year-month-day-hour-minute-second-lot. Fewer than
+                // File names, without the extension, are split on '-' as
+                // year-month-day-hour-minute-second-lot. Fewer than
                 // seven fields throws IndexOutOfRangeException, and a non-numeric date field makes
                 // int.Parse throw. Nothing in this method catches either.
-                string[] nometemp = file.Name.Split('-');
+                string[] nometemp = Path.GetFileNameWithoutExtension(file.Name).Split('-');
                 // Shown as day/month/year: the fields 2015, 03, 07, 14, 05, 30 give "07/03/2015
                 // 14:05:30".
                 string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6];
@@ -103,12 +104,9 @@ namespace MEGA_CA
             DirectoryInfo d = new DirectoryInfo(diretorioa);
             FileInfo[] Files = d.GetFiles("*.amcp");
 
-            // Declared outside the loop, so a file whose tag names neither product keeps the
-            // previous file's value.
-            string produtotemp = "";
-
             foreach (FileInfo file in Files)
             {
+                string produtotemp = "";
 
                 using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                 {
@@ -139,7 +137,7 @@ namespace MEGA_CA
                 if (Produto_mega0_termo1 == 0 && produtotemp == "MEGA")
                 {
 
-                    string[] nometemp = file.Name.Split('-');
+                    string[] nometemp = Path.GetFileNameWithoutExtension(file.Name).Split('-');
                     string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6] + " " + produtotemp;
                     ListaCiclos.Items.Add(mostrarnome);
                     // Runs after the Add, so index 0 exists.
@@ -150,7 +148,7 @@ namespace MEGA_CA
                 if (Produto_mega0_termo1 == 1 && produtotemp == "TERMO")
                 {
 
-                    string[] nometemp = file.Name.Split('-');
+                    string[] nometemp = Path.GetFileNameWithoutExtension(file.Name).Split('-');
                     string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6] + " " + produtotemp;
                     ListaCiclos.Items.Add(mostrarnome);
                     ListaCiclos.SetSelected(0, true);
@@ -185,7 +183,7 @@ namespace MEGA_CA
             {
 
 
-                string[] nometemp = file.Name.Split('-');
+                string[] nometemp = Path.GetFileNameWithoutExtension(file.Name).Split('-');
                 string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6];
 
 
@@ -238,10 +236,9 @@ namespace MEGA_CA
             DirectoryInfo d = new DirectoryInfo(diretorioa);
             FileInfo[] Files = d.GetFiles("*.amcp");
 
-            string produtotemp = "";
-
             foreach (FileInfo file in Files)
             {
+                string produtotemp = "";
 
                 using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                 {
@@ -267,14 +264,16 @@ produtotemp = "TERMO";
                 }
 
 
-                string[] nometemp = file.Name.Split('-');
+                string[] nometemp = Path.GetFileNameWithoutExtension(file.Name).Split('-');
                 string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6] + " " + produtotemp;
                 ListaCiclos.Items.Add(mostrarnome);
             }
 
-            // Throws ArgumentOutOfRangeException when the folder has no .amcp files, because index
-            // 0 does not exist.
-            ListaCiclos.SetSelected(0, true);
+            // A folder with no .amcp files leaves the list empty, with nothing selected.
+            if (ListaCiclos.Items.Count > 0)
+            {
+                ListaCiclos.SetSelected(0, true);
+            }
         }
 
         private void ListaCiclos_SelectedIndexChanged(object sender, EventArgs e)
@@ -327,7 +326,7 @@ produtotemp = "TERMO";
                 }
 
                 // Any failure here, such as an unreadable file, a missing tag or an index past the
-                // list, is caught and ignored, so the viewer simply does not open.
+                // list, is caught and shown in a message, and the viewer does not open.
                 try
                 {
                     using (StreamReader streamReader = new StreamReader(Files[ListaCiclos.SelectedIndex].FullName, Encoding.GetEncoding("iso-8859-1")))
@@ -361,8 +360,9 @@ produtotemp = "TERMO";
 
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao abrir o ciclo: " + ex.Message);
                 }
 
 
@@ -409,8 +409,9 @@ produtotemp = "TERMO";
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao abrir o ciclo: " + ex.Message);
                 }
 
 
@@ -420,13 +421,13 @@ produtotemp = "TERMO";
         }
 
         /// <summary>
-        /// Back: hides this form instead of closing it and shows a new Principal. filtroativo is
-        /// cleared so the next listing starts unfiltered.
+        /// Back: closes this form and shows a new Principal. filtroativo is cleared so the next
+        /// listing starts unfiltered.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
             Principal f4 = new Principal();
-            this.Hide();
+            this.Close();
             filtroativo = false;
             f4.Show();
         }
@@ -490,10 +491,9 @@ produtotemp = "TERMO";
                     DirectoryInfo d = new DirectoryInfo(diretorioa);
                     FileInfo[] Files = d.GetFiles("*.amcp");
 
-                    string produtotemp = "";
-
                     foreach (FileInfo file in Files)
                     {
+                        string produtotemp = "";
 
                         using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                         {
@@ -519,11 +519,14 @@ produtotemp = "TERMO";
 
 
 
-                        string[] nometemp = file.Name.Split('-');
+                        string[] nometemp = Path.GetFileNameWithoutExtension(file.Name).Split('-');
                         string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6] + " " + produtotemp;
                         ListaCiclos.Items.Add(mostrarnome);
                     }
-                    ListaCiclos.SetSelected(0, true);
+                    if (ListaCiclos.Items.Count > 0)
+                    {
+                        ListaCiclos.SetSelected(0, true);
+                    }
 
                 }
             }
@@ -544,10 +547,9 @@ produtotemp = "TERMO";
                 DirectoryInfo d = new DirectoryInfo(diretorioa);
                 FileInfo[] Files = d.GetFiles("*.amcp");
 
-                string produtotemp = "";
-
                 foreach (FileInfo file in Files)
                 {
+                    string produtotemp = "";
 
                     using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                     {
@@ -573,12 +575,15 @@ produtotemp = "TERMO";
 
 
 
-                    string[] nometemp = file.Name.Split('-');
+                    string[] nometemp = Path.GetFileNameWithoutExtension(file.Name).Split('-');
                     string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6] + " " + produtotemp;
                     ListaCiclos.Items.Add(mostrarnome);
                 }
                 // The same empty-folder rule applies as in ListarCiclos_Load.
-                ListaCiclos.SetSelected(0, true);
+                if (ListaCiclos.Items.Count > 0)
+                {
+                    ListaCiclos.SetSelected(0, true);
+                }
             }
 
         }
@@ -646,7 +651,7 @@ produtotemp = "TERMO";
         }
 
         /// <summary>
-        /// Same behaviour as the view button: the same index mapping and the same silent failure.
+        /// Same behaviour as the view button: the same index mapping and the same error message.
         /// </summary>
         private void ListaCiclos_MouseDoubleClick(object sender, MouseEventArgs e)
         {
@@ -694,8 +699,9 @@ produtotemp = "TERMO";
 
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao abrir o ciclo: " + ex.Message);
                 }
 
 
@@ -740,8 +746,9 @@ produtotemp = "TERMO";
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao abrir o ciclo: " + ex.Message);
                 }
 
 

@@ -25,7 +25,7 @@ namespace MEGA_CA
 
         /// <summary>
         /// Opens the cycle list on the folder of the PastaCiclos setting, taken from the program's
-        /// folder when relative, and hides this form as the list does on the way back.
+        /// folder when relative, and hides this form; the list's back button shows a new one.
         /// </summary>
         private void bt_ciclos_Click(object sender, EventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -24,9 +25,10 @@ namespace MEGA_CA.Tests
         [Fact]
         public void FiltroPorLote()
         {
+            File.WriteAllText(Path.Combine(Pasta, "2026-03-11-09-00-00-7.amcp"), "#03MEGA\x04");
             ListarCiclos lista = AbrirLista();
             FiltrarLote(lista, 7);
-            Assert.Equal(new[] { "07/03/2026 14:05:30 Lote: 7", "09/03/2026 08:00:00 Lote: 7" }, Itens(lista, "ListaCiclos").OrderBy(i => i));
+            Assert.Equal(new[] { "07/03/2026 14:05:30 Lote: 7", "09/03/2026 08:00:00 Lote: 7", "11/03/2026 09:00:00 Lote: 7" }, Itens(lista, "ListaCiclos").OrderBy(i => i));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -27,6 +28,18 @@ namespace MEGA_CA.Tests
             Assert.DoesNotContain(Application.OpenForms.OfType<Principal>(), p => p.Visible);
             Assert.Equal(new[] { "07/03/2026 14:05:30 Lote: 7 MEGA", "07/03/2026 16:00:00 Lote: 8 TERMO", "09/03/2026 08:00:00 Lote: 7 TERMO", "10/03/2026 10:00:00 Lote: 8 MEGA" }, Itens(lista, "ListaCiclos").OrderBy(i => i));
             Assert.Equal(0, Controle<ListBox>(lista, "ListaCiclos").SelectedIndex);
+        }
+
+        [Fact]
+        public void PastaSemCiclosAbreAListaVazia()
+        {
+            Directory.Delete(Pasta, true);
+            Directory.CreateDirectory(Pasta);
+            ListarCiclos lista = AbrirLista();
+            Assert.Empty(Itens(lista, "ListaCiclos"));
+            AoAbrir<Filtro>(f => Clicar(f, "bt_cancelar"));
+            Clicar(lista, "bt_Filtrar");
+            Assert.Empty(Itens(lista, "ListaCiclos"));
         }
 
         [Fact]

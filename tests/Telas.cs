@@ -10,22 +10,26 @@ using Xunit;
 namespace MEGA_CA.Tests
 {
     /// <summary>
-    /// Writes four cycles (two dates, lots 7 and 8, MEGA and TERMO) into the folder that the
+    /// Writes four cycles (two dates, lots 7 and 8, MEGA and TERMO) into the emptied folder that the
     /// PastaCiclos setting names, clears the static state the screens share, and disposes every
     /// form afterwards.
     /// </summary>
     public abstract class Telas : IDisposable
     {
         protected const string Fase = "#10Esterilização;00:15:00;134,0 °C;2,10 bar";
+        protected static readonly string Pasta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ciclos");
 
         protected Telas()
         {
-            string pasta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ciclos");
-            Directory.CreateDirectory(pasta);
+            if (Directory.Exists(Pasta))
+            {
+                Directory.Delete(Pasta, true);
+            }
+            Directory.CreateDirectory(Pasta);
             foreach (string ciclo in new[] { "2026-03-07-14-05-30-7-1 MEGA 50", "2026-03-07-16-00-00-8-2 TERMO 20", "2026-03-09-08-00-00-7-3 TERMO 20", "2026-03-10-10-00-00-8-4 MEGA 50" })
             {
                 string nome = ciclo.Substring(0, 23) + ".amcp";
-                File.WriteAllText(Path.Combine(pasta, nome), "#01" + nome + "\x04\r\n#03" + ciclo.Substring(24) + "\x04\r\n" + Fase + "\x04\r\n", Encoding.GetEncoding("iso-8859-1"));
+                File.WriteAllText(Path.Combine(Pasta, nome), "#01" + nome + "\x04\r\n#03" + ciclo.Substring(24) + "\x04\r\n" + Fase + "\x04\r\n", Encoding.GetEncoding("iso-8859-1"));
             }
             ListarCiclos.filtroativo = false;
             Principal.modoexibicaofase = 1;
