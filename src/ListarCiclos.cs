@@ -110,24 +110,24 @@ namespace MEGA_CA
 
                 using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                 {
-                    String responseFromServer = streamReader.ReadToEnd();
+                    String conteudo = streamReader.ReadToEnd();
 
                     string buscado = "#03";
                     // The product tag is the text after the first "#03" up to the next 0x04
                     // character. If "#03" is absent, IndexOf gives -1 and the search starts at
                     // index 2. If no 0x04 follows, fim is -1 and Substring throws
                     // ArgumentOutOfRangeException.
-                    int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                    int fim = responseFromServer.IndexOf('\x04', inicio);
-                    string applist = responseFromServer.Substring(inicio, fim - inicio);
+                    int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                    int fim = conteudo.IndexOf('\x04', inicio);
+                    string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
-                    if (applist.Contains("MEGA"))
+                    if (campoproduto.Contains("MEGA"))
                     {
                         produtotemp = "MEGA";
                     }
 
                     // Checked after MEGA, so a tag containing both names counts as TERMO.
-                    if (applist.Contains("TERMO"))
+                    if (campoproduto.Contains("TERMO"))
                     {
                         produtotemp = "TERMO";
                     }
@@ -242,24 +242,24 @@ namespace MEGA_CA
 
                 using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                 {
-                    String responseFromServer = streamReader.ReadToEnd();
+                    String conteudo = streamReader.ReadToEnd();
 
                     string buscado = "#03";
-                    int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                    int fim = responseFromServer.IndexOf('\x04', inicio);
-                    string applist = responseFromServer.Substring(inicio, fim - inicio);
+                    int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                    int fim = conteudo.IndexOf('\x04', inicio);
+                    string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
 
 
-if (applist.Contains("MEGA"))
-{
-produtotemp = "MEGA";
-}
+                    if (campoproduto.Contains("MEGA"))
+                    {
+                        produtotemp = "MEGA";
+                    }
 
-if (applist.Contains("TERMO"))
-{
-produtotemp = "TERMO";
-}
+                    if (campoproduto.Contains("TERMO"))
+                    {
+                        produtotemp = "TERMO";
+                    }
 
                 }
 
@@ -331,14 +331,14 @@ produtotemp = "TERMO";
                 {
                     using (StreamReader streamReader = new StreamReader(Files[ListaCiclos.SelectedIndex].FullName, Encoding.GetEncoding("iso-8859-1")))
                     {
-                        String responseFromServer = streamReader.ReadToEnd();
+                        String conteudo = streamReader.ReadToEnd();
 
                         string buscado = "#03";
-                        int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                        int fim = responseFromServer.IndexOf('\x04', inicio);
-                        string applist = responseFromServer.Substring(inicio, fim - inicio);
+                        int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                        int fim = conteudo.IndexOf('\x04', inicio);
+                        string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
-                        if (applist.Contains("MEGA"))
+                        if (campoproduto.Contains("MEGA"))
                         {
                             // ShowDialog blocks until the viewer closes; using then disposes it.
                             using (VisualizarCiclo a = new VisualizarCiclo())
@@ -349,7 +349,7 @@ produtotemp = "TERMO";
                         }
                         // Both checks run, so a tag naming both products opens VisualizarCiclo and
                         // then, after it closes, VisualizarCicloTERMO.
-                        if (applist.Contains("TERMO"))
+                        if (campoproduto.Contains("TERMO"))
                         {
                             using (VisualizarCicloTERMO a = new VisualizarCicloTERMO())
                             {
@@ -384,14 +384,14 @@ produtotemp = "TERMO";
                     // list items.
                     using (StreamReader streamReader = new StreamReader(filtrados[ListaCiclos.SelectedIndex].FullName, Encoding.GetEncoding("iso-8859-1")))
                     {
-                        String responseFromServer = streamReader.ReadToEnd();
+                        String conteudo = streamReader.ReadToEnd();
 
                         string buscado = "#03";
-                        int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                        int fim = responseFromServer.IndexOf('\x04', inicio);
-                        string applist = responseFromServer.Substring(inicio, fim - inicio);
+                        int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                        int fim = conteudo.IndexOf('\x04', inicio);
+                        string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
-                        if (applist.Contains("MEGA"))
+                        if (campoproduto.Contains("MEGA"))
                         {
                             using (VisualizarCiclo a = new VisualizarCiclo())
                             {
@@ -399,7 +399,7 @@ produtotemp = "TERMO";
                                 a.ShowDialog();
                             }
                         }
-                        if (applist.Contains("TERMO"))
+                        if (campoproduto.Contains("TERMO"))
                         {
                             using (VisualizarCicloTERMO a = new VisualizarCicloTERMO())
                             {
@@ -497,21 +497,21 @@ produtotemp = "TERMO";
 
                         using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                         {
-                            String responseFromServer = streamReader.ReadToEnd();
+                            String conteudo = streamReader.ReadToEnd();
 
                             string buscado = "#03";
-                            int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                            int fim = responseFromServer.IndexOf('\x04', inicio);
-                            string applist = responseFromServer.Substring(inicio, fim - inicio);
+                            int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                            int fim = conteudo.IndexOf('\x04', inicio);
+                            string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
 
 
-                            if (applist.Contains("MEGA"))
+                            if (campoproduto.Contains("MEGA"))
                             {
                                 produtotemp = "MEGA";
                             }
 
-                            if (applist.Contains("TERMO"))
+                            if (campoproduto.Contains("TERMO"))
                             {
                                 produtotemp = "TERMO";
                             }
@@ -553,21 +553,21 @@ produtotemp = "TERMO";
 
                     using (StreamReader streamReader = new StreamReader(file.FullName, Encoding.GetEncoding("iso-8859-1")))
                     {
-                        String responseFromServer = streamReader.ReadToEnd();
+                        String conteudo = streamReader.ReadToEnd();
 
                         string buscado = "#03";
-                        int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                        int fim = responseFromServer.IndexOf('\x04', inicio);
-                        string applist = responseFromServer.Substring(inicio, fim - inicio);
+                        int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                        int fim = conteudo.IndexOf('\x04', inicio);
+                        string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
 
 
-                        if (applist.Contains("MEGA"))
+                        if (campoproduto.Contains("MEGA"))
                         {
                             produtotemp = "MEGA";
                         }
 
-                        if (applist.Contains("TERMO"))
+                        if (campoproduto.Contains("TERMO"))
                         {
                             produtotemp = "TERMO";
                         }
@@ -673,14 +673,14 @@ produtotemp = "TERMO";
                 {
                     using (StreamReader streamReader = new StreamReader(Files[ListaCiclos.SelectedIndex].FullName, Encoding.GetEncoding("iso-8859-1")))
                     {
-                        String responseFromServer = streamReader.ReadToEnd();
+                        String conteudo = streamReader.ReadToEnd();
 
                         string buscado = "#03";
-                        int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                        int fim = responseFromServer.IndexOf('\x04', inicio);
-                        string applist = responseFromServer.Substring(inicio, fim - inicio);
+                        int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                        int fim = conteudo.IndexOf('\x04', inicio);
+                        string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
-                        if (applist.Contains("MEGA"))
+                        if (campoproduto.Contains("MEGA"))
                         {
                             using (VisualizarCiclo a = new VisualizarCiclo())
                             {
@@ -688,7 +688,7 @@ produtotemp = "TERMO";
                                 a.ShowDialog();
                             }
                         }
-                        if (applist.Contains("TERMO"))
+                        if (campoproduto.Contains("TERMO"))
                         {
                             using (VisualizarCicloTERMO a = new VisualizarCicloTERMO())
                             {
@@ -721,14 +721,14 @@ produtotemp = "TERMO";
                 {
                     using (StreamReader streamReader = new StreamReader(filtrados[ListaCiclos.SelectedIndex].FullName, Encoding.GetEncoding("iso-8859-1")))
                     {
-                        String responseFromServer = streamReader.ReadToEnd();
+                        String conteudo = streamReader.ReadToEnd();
 
                         string buscado = "#03";
-                        int inicio = responseFromServer.IndexOf(buscado, 0) + buscado.Length;
-                        int fim = responseFromServer.IndexOf('\x04', inicio);
-                        string applist = responseFromServer.Substring(inicio, fim - inicio);
+                        int inicio = conteudo.IndexOf(buscado, 0) + buscado.Length;
+                        int fim = conteudo.IndexOf('\x04', inicio);
+                        string campoproduto = conteudo.Substring(inicio, fim - inicio);
 
-                        if (applist.Contains("MEGA"))
+                        if (campoproduto.Contains("MEGA"))
                         {
                             using (VisualizarCiclo a = new VisualizarCiclo())
                             {
@@ -736,7 +736,7 @@ produtotemp = "TERMO";
                                 a.ShowDialog();
                             }
                         }
-                        if (applist.Contains("TERMO"))
+                        if (campoproduto.Contains("TERMO"))
                         {
                             using (VisualizarCicloTERMO a = new VisualizarCicloTERMO())
                             {
