@@ -16,7 +16,7 @@ namespace MEGA_CA
         /// </summary>
         private void bt_ok_Click(object sender, EventArgs e)
         {
-            ListarCiclos.data0oulote1 = rb_data.Checked ? 0 : rb_lote.Checked ? 1 : 2;
+            ListarCiclos.tipofiltro = rb_data.Checked ? 0 : rb_lote.Checked ? 1 : 2;
             ListarCiclos.datainicial = dtp_inicial.Value.Date;
             ListarCiclos.datafinal = dtp_final.Value.Date;
             ListarCiclos.nlote = (int)nud_lote.Value;

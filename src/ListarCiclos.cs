@@ -45,7 +45,7 @@ namespace MEGA_CA
         /// Filter kind read by bt_Filtrar_Click after Filtro returns OK: 0 is date, 1 is lot, 2 is
         /// product. Other values run no filter.
         /// </summary>
-        public static int data0oulote1;
+        public static int tipofiltro;
 
         /// <summary>
         /// Files behind the filtered list, kept in the same order as ListaCiclos.Items, so an item
@@ -77,9 +77,9 @@ namespace MEGA_CA
                 // Shown as day/month/year: the fields 2015, 03, 07, 14, 05, 30 give "07/03/2015
                 // 14:05:30".
                 string mostrarnome = nometemp[2] + "/" + nometemp[1] + "/" + nometemp[0] + " " + nometemp[3] + ":" + nometemp[4] + ":" + nometemp[5] + " Lote: " + nometemp[6];
-                DateTime datadoarquvio = new DateTime(int.Parse(nometemp[0]), int.Parse(nometemp[1]), int.Parse(nometemp[2]));
+                DateTime datadoarquivo = new DateTime(int.Parse(nometemp[0]), int.Parse(nometemp[1]), int.Parse(nometemp[2]));
 
-                if (datadoarquvio <= datafinal && datadoarquvio >= datainicial)
+                if (datadoarquivo <= datafinal && datadoarquivo >= datainicial)
                 {
                     ListaCiclos.Items.Add(mostrarnome);
                     filtrados.Add(file);
@@ -451,17 +451,17 @@ namespace MEGA_CA
 
                     if (filtroativo == true)
                     {
-                        if (data0oulote1 == 0)
+                        if (tipofiltro == 0)
                         {
                             filtrardata();
                         }
 
-                        if (data0oulote1 == 1)
+                        if (tipofiltro == 1)
                         {
                             filtrarlote();
                         }
 
-                        if (data0oulote1 == 2)
+                        if (tipofiltro == 2)
                         {
                             filtrarproduto();
                         }
