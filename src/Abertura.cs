@@ -15,9 +15,9 @@ namespace MEGA_CA
         /// </summary>
         private void bt_entrar_Click(object sender, EventArgs e)
         {
-            Principal f2 = new Principal();
+            Principal principal = new Principal();
             this.Hide();
-            f2.Show();
+            principal.Show();
         }
     }
 }

@@ -426,10 +426,10 @@ namespace MEGA_CA
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            Principal f4 = new Principal();
+            Principal principal = new Principal();
             this.Close();
             filtroativo = false;
-            f4.Show();
+            principal.Show();
         }
 
         /// <summary>
@@ -445,8 +445,8 @@ namespace MEGA_CA
             {
                 bt_Filtrar.Text = Principal.TextoControles[15];
 
-                Filtro f8 = new Filtro();
-                if (f8.ShowDialog() == DialogResult.OK)
+                Filtro filtro = new Filtro();
+                if (filtro.ShowDialog() == DialogResult.OK)
                 {
 
                     if (filtroativo == true)

@@ -29,10 +29,10 @@ namespace MEGA_CA
         /// </summary>
         private void bt_ciclos_Click(object sender, EventArgs e)
         {
-            ListarCiclos f3 = new ListarCiclos();
-            f3.setdira(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PastaCiclos"]));
+            ListarCiclos lista = new ListarCiclos();
+            lista.setdira(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PastaCiclos"]));
             this.Hide();
-            f3.Show();
+            lista.Show();
         }
 
         private void bt_preferencias_Click(object sender, EventArgs e)
