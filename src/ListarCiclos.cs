@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Reflection;
 using System.Drawing;
-using System.DirectoryServices;
 using System.Collections.Generic;
 using System.Text;
 
